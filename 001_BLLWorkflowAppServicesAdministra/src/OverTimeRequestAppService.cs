@@ -3,16 +3,11 @@ using System.Threading.Tasks;
 using BLL.Workflow._IAppServices;
 using BLL.Workflow._IAppServices.AdministrativeRequests;
 using BLL.Workflow.AppServices.Common;
-using BLL.Workflow.AppServices.Lookups;
 using DAL.Workflow._IRepositories;
 using System.Data.SqlClient;
-using Models.Workflow;
-using Models.Workflow.AdministrativeRequests;
 using Models.Workflow.AdministrativeRequests.Dto;
-using SST.Dapper;
 using SST.ExtensionMethods.Paging;
 using SST.ArchitectureBase.Uow;
-using Models.Workflow.Workflow_Triggers;
 using Humanizer;
 using Models.BasicData.Utilities;
 

@@ -7,7 +7,7 @@ namespace Migrations.Workflow.Migrations
 {
     [DbContext(typeof(WorkflowContext))]
     [Migration("20220810092127_UpdateIntroletterAddAuthorityArabic_Name")]
-    public class UpdateIntroletterAddAuthorityArabic_Name : Migration
+    public partial class UpdateIntroletterAddAuthorityArabic_Name : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
