@@ -15,13 +15,15 @@ namespace Migrations.Workflow.Migrations
             // Names are joined in descending order, each followed by one space. A name gets the
             // resources tag and then the staff-affairs tag for any count other than 0, NULL
             // included, since CASE matches only 0. A NULL name makes the whole text NULL.
+            // The cursor is static and opened before @@Cursor_Rows is read, so that it counts the
+            // rows; with none, NULL is returned.
             migrationBuilder.Sql(@"CREATE OR
 ALTER   FUNCTION[dbo].[f_GetAllAuthoritiesNames] (@IntroletterId INT)
 RETURNS nvarchar
 	(max)
 AS BEGIN
     DECLARE @Displayed_Text nvarchar(MAX), @Resources_Number int = 0, @Exceptional_Number int = 0, @Counter int = 0, @SubDcmId nvarchar(10), @Invite_Ar_Name nvarchar(50), @Current_User_Assign nvarchar(10)
-    DECLARE invite_subdcms CURSOR FAST_FORWARD FOR
+    DECLARE invite_subdcms CURSOR STATIC FOR
 SELECT Invite_Ar_Name,
 	Resources_Number,
     Exceptional_Number
@@ -30,9 +32,9 @@ FROM
 WHERE DECISION_INDEX_NO = @IntroletterId
 ORDER BY Invite_Ar_Name DESC
 	;
+OPEN invite_subdcms
 IF @@Cursor_Rows > 0
     BEGIN
-    OPEN invite_subdcms
 FETCH NEXT FROM invite_subdcms
 INTO @Invite_Ar_Name,
 		 @Resources_Number,
