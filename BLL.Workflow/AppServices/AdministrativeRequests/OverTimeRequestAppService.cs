@@ -28,9 +28,7 @@ namespace BLL.Workflow.AppServices.AdministrativeRequests
 
             // The built query and the paging parameters go together to the repository, which runs
             // them.
-            var result = await Repository.GetOverTimeRequestGridDataAsync(query, input);
-
-            return result;
+            return await Repository.GetOverTimeRequestGridDataAsync(query, input);
         }
     }
 }
